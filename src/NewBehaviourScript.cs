@@ -18,14 +18,13 @@ public class menu : MonoBehaviour
 
     /// <summary>
     /// Unity calls this only when the object has a Collider and is clicked. The string names a
-    /// scene that must be listed in Build Settings, and the integer is a build index.
+    /// scene that must be listed in Build Settings.
     /// </summary>
     public virtual void OnMouseDown()
     {
         // Scene loads through Application.LoadLevel happen at the end of the current frame, not
-        // immediately, so both calls below are issued before either scene replaces this one.
+        // immediately, so the call below returns before the scene replaces this one.
         Application.LoadLevel("model");
-        Application.LoadLevel(0);
     }
 
     public virtual void Update()
@@ -53,12 +52,11 @@ public class model : MonoBehaviour
 
     /// <summary>
     /// The same Collider and Build Settings rules as in menu apply here. Renaming a scene breaks
-    /// the string argument, and reordering the build list changes the meaning of the index.
+    /// the string argument.
     /// </summary>
     public virtual void OnMouseDown()
     {
         Application.LoadLevel("menu");
-        Application.LoadLevel(1);
     }
 
     public virtual void Update()
@@ -84,7 +82,6 @@ public class model1 : MonoBehaviour
     public virtual void OnMouseDown()
     {
         Application.LoadLevel("menu");
-        Application.LoadLevel(2);
     }
 
     public virtual void Update()
@@ -110,7 +107,6 @@ public class model2 : MonoBehaviour
     public virtual void OnMouseDown()
     {
         Application.LoadLevel("menu");
-        Application.LoadLevel(3);
     }
 
     public virtual void Update()
@@ -136,7 +132,6 @@ public class model2menu : MonoBehaviour
     public virtual void OnMouseDown()
     {
         Application.LoadLevel("model2");
-        Application.LoadLevel(0);
     }
 
     public virtual void Update()
@@ -162,7 +157,6 @@ public class model3 : MonoBehaviour
     public virtual void OnMouseDown()
     {
         Application.LoadLevel("menu");
-        Application.LoadLevel(4);
     }
 
     public virtual void Update()
@@ -188,7 +182,6 @@ public class model3menu : MonoBehaviour
     public virtual void OnMouseDown()
     {
         Application.LoadLevel("model3");
-        Application.LoadLevel(0);
     }
 
     public virtual void Update()
@@ -214,7 +207,6 @@ public class modelmenu : MonoBehaviour
     public virtual void OnMouseDown()
     {
         Application.LoadLevel("model1");
-        Application.LoadLevel(0);
     }
 
     public virtual void Update()

@@ -17,10 +17,5 @@ namespace UnityEngine
         {
             Queued.Add(name);
         }
-
-        public static void LoadLevel(int index)
-        {
-            Queued.Add(index);
-        }
     }
 }

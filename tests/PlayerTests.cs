@@ -5,20 +5,20 @@ using Xunit;
 public class PlayerTests
 {
     [Theory]
-    [InlineData("menu", "model", "0")]
-    [InlineData("model", "menu", "1")]
-    [InlineData("model1", "menu", "2")]
-    [InlineData("model2", "menu", "3")]
-    [InlineData("model3", "menu", "4")]
-    [InlineData("modelmenu", "model1", "0")]
-    [InlineData("model2menu", "model2", "0")]
-    [InlineData("model3menu", "model3", "0")]
-    public void ClickLoadsTheSceneThenTheIndex(string behaviour, string scene, string index)
+    [InlineData("menu", "model")]
+    [InlineData("model", "menu")]
+    [InlineData("model1", "menu")]
+    [InlineData("model2", "menu")]
+    [InlineData("model3", "menu")]
+    [InlineData("modelmenu", "model1")]
+    [InlineData("model2menu", "model2")]
+    [InlineData("model3menu", "model3")]
+    public void ClickLoadsTheNamedScene(string behaviour, string scene)
     {
         var output = new StringWriter();
         Console.SetOut(output);
         Assert.Equal(0, Player.Main(new[] { behaviour }));
-        Assert.Equal(new[] { "LoadLevel " + scene, "LoadLevel " + index },
+        Assert.Equal(new[] { "LoadLevel " + scene },
             output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
     }
 }
