@@ -18,7 +18,7 @@ public static class Player
         {
             type.GetMethod(message)?.Invoke(behaviour, null);
         }
-        foreach (object level in Application.Queued)
+        foreach (string level in Application.Queued)
         {
             Console.WriteLine("LoadLevel " + level);
         }

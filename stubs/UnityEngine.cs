@@ -11,7 +11,7 @@ namespace UnityEngine
     public static class Application
     {
         // Loads take place at the end of the frame: the player carries these out in call order.
-        internal static readonly List<object> Queued = new List<object>();
+        internal static readonly List<string> Queued = new List<string>();
 
         public static void LoadLevel(string name)
         {
